@@ -1,0 +1,7 @@
+namespace CyneLor.SignAndGo.Common
+{
+	public class SignatureResponseModel
+	{
+		public string Html { get; set; }
+	}
+}

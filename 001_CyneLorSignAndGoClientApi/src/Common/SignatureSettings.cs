@@ -1,0 +1,7 @@
+namespace CyneLor.SignAndGo.Common
+{
+	public class SignatureSettings
+	{
+		public string Version { get; set; }
+	}
+}
