@@ -1,6 +1,7 @@
 #:package xunit.v3@3.2.2
 #:project ../001_CyneLorSignAndGoClientApi/CyneLor.SignAndGo.csproj
 #:property PublishAot=false
+using CyneLor.SignAndGo.Client.Api;
 using CyneLor.SignAndGo.Extensions;
 using Xunit;
 
@@ -14,5 +15,14 @@ public class LibraryTests
 		Assert.Equal("bb", "ab".Replace("b", "a", "b"));
 		Assert.Null("".NullIfEmpty());
 		Assert.Equal(" ", " ".NullIfEmpty());
+	}
+
+	[Fact]
+	public void ClientReadsSettingsAndSignaturesFromTheService()
+	{
+		var client = new SignAndGoApiClient("http://localhost:5080/api", "alice");
+		Assert.Equal("2", client.Settings().Data.Version);
+		Assert.Equal("<p>Alice</p>", client.Signature("1").Data.Html);
+		Assert.Equal("Not found", client.Signature("9").Message);
 	}
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Net.Http;
-using System.Net.Http.Headers;
 using System.Net.Http.Json;
 
 
@@ -14,7 +13,7 @@ namespace CyneLor.SignAndGo.Common
 		public ApiClient(string baseUri, string token)
 		{
 			client = new HttpClient { BaseAddress = new Uri(baseUri + "/") };
-			client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
+			client.DefaultRequestHeaders.Add("Authorization", "Bearer " + token);
 		}
 
 		protected T GetToPath<T>(string path, object query, object headers)
@@ -25,7 +24,7 @@ namespace CyneLor.SignAndGo.Common
 			var request = new HttpRequestMessage(HttpMethod.Get, path);
 			foreach (var p in headers?.GetType().GetProperties() ?? [])
 				request.Headers.Add(p.Name, $"{p.GetValue(headers)}");
-			// Read whatever the status, so that a refusal keeps its message.
+			// Read even on a refusal, to keep its message.
 			return client.Send(request).Content.ReadFromJsonAsync<T>().Result;
 		}
 	}
