@@ -20,7 +20,7 @@ namespace CyneLor.SignAndGo.Client.Api
 		/// base address.
 		/// </summary>
 		public SignAndGoApiClient(string token = null)
-			: this((string)null, token)
+			: this(null, token)
 		{
 		}
 
