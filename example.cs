@@ -1,4 +1,4 @@
-#:project 001_CyneLorSignAndGoClientApi/CyneLor.SignAndGo.csproj
+#:project CyneLor.SignAndGo/CyneLor.SignAndGo.csproj
 #:property PublishAot=false
 using CyneLor.SignAndGo.Client.Api;
 

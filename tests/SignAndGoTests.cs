@@ -1,5 +1,5 @@
 #:package xunit.v3@3.2.2
-#:project ../001_CyneLorSignAndGoClientApi/CyneLor.SignAndGo.csproj
+#:project ../CyneLor.SignAndGo/CyneLor.SignAndGo.csproj
 #:property PublishAot=false
 using CyneLor.SignAndGo.Client.Api;
 using CyneLor.SignAndGo.Extensions;
